@@ -1,5 +1,7 @@
-// The start: does the Unity Editor's part for the scripts, as README.md tells.
+// The start: plays the Unity Editor's part.
 using System;
+using System.Reflection;
+using UnityEditor;
 using UnityEngine;
 
 GameObject gameObject = new GameObject();
@@ -14,3 +16,9 @@ foreach (string arg in args)
 TestScriptable testScriptable = new TestScriptable();
 testScriptable.OnEnable();
 Console.WriteLine("TestScriptable hideFlags: " + testScriptable.hideFlags);
+ExampleScript exampleScript = gameObject.AddComponent<ExampleScript>();
+PreFabOverride.MakeFieldsOverride(exampleScript);
+foreach (FieldInfo field in typeof(ExampleScript).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+{
+	Console.WriteLine(field.Name + " override: " + new SerializedObject(exampleScript).FindProperty(field.Name).prefabOverride);
+}

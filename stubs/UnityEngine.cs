@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine: only what the scripts and the example call.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine
@@ -26,12 +27,7 @@ namespace UnityEngine
 
 		public T GetComponent<T>()
 		{
-			foreach (MonoBehaviour component in gameObject.components)
-			{
-				if (component is T found)
-					return found;
-			}
-			return default(T);
+			return gameObject.components.OfType<T>().FirstOrDefault();
 		}
 	}
 
@@ -52,8 +48,7 @@ namespace UnityEngine
 			foreach (MonoBehaviour component in components)
 			{
 				MethodInfo method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-				if (method != null)
-					method.Invoke(component, null);
+				method?.Invoke(component, null);
 			}
 		}
 	}

@@ -1,3 +1,4 @@
+using UnityEditor;
 using UnityEngine;
 using Xunit;
 
@@ -19,5 +20,25 @@ public class ScriptTests
 		TestScriptable testScriptable = new TestScriptable();
 		testScriptable.OnEnable();
 		Assert.Equal(HideFlags.DontSave, testScriptable.hideFlags);
+	}
+
+	private class UnsavedScript : MonoBehaviour
+	{
+		[PreFabOverride] private int unsaved;
+	}
+
+	private static bool MakesOverride(Object target, string fieldName)
+	{
+		PreFabOverride.MakeFieldsOverride(target);
+		return new SerializedObject(target).FindProperty(fieldName).prefabOverride;
+	}
+
+	[Fact]
+	public void MakeFieldsOverrideMarksOnlySavedMarkedFields()
+	{
+		Assert.True(MakesOverride(new ExampleScript(), "testIntPublic"));
+		Assert.True(MakesOverride(new ExampleScript(), "testColorPrivate"));
+		Assert.False(MakesOverride(new UnsavedScript(), "unsaved"));
+		Assert.False(MakesOverride(new TestScriptable(), "floatValue"));
 	}
 }

@@ -1,5 +1,9 @@
 using UnityEngine;
 using System;
+using System.Reflection;
+#if UNITY_EDITOR
+using UnityEditor;
+#endif
 
 public static class PreFabOverride
 {
@@ -8,7 +12,14 @@ public static class PreFabOverride
 	/// </summary>
 	public static void MakeFieldsOverride(UnityEngine.Object test)
 	{
-
+#if UNITY_EDITOR
+		SerializedObject serializedObject = new SerializedObject(test);
+		foreach (FieldInfo field in test.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+		{
+			if (field.IsDefined(typeof(PreFabOverrideAttribute), true) && (field.IsPublic || field.IsDefined(typeof(SerializeField), true)))
+				serializedObject.FindProperty(field.Name).prefabOverride = true;
+		}
+#endif
 	}
 }
 
