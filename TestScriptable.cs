@@ -10,7 +10,7 @@ public class TestScriptable : ScriptableObject
 	{
 		// Set on every enable; DontSave objects are never unloaded automatically, so destroy them
 		// explicitly.
-		base.hideFlags = HideFlags.DontSave;
+		hideFlags = HideFlags.DontSave;
 	}
 
 	public void OnGUI()
