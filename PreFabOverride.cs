@@ -10,11 +10,11 @@ public static class PreFabOverride
 	/// <summary>
 	/// Accepts any UnityEngine.Object, so a component or an asset can be passed.
 	/// </summary>
-	public static void MakeFieldsOverride(UnityEngine.Object test)
+	public static void MakeFieldsOverride(UnityEngine.Object target)
 	{
 #if UNITY_EDITOR
-		SerializedObject serializedObject = new SerializedObject(test);
-		foreach (FieldInfo field in test.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+		SerializedObject serializedObject = new SerializedObject(target);
+		foreach (FieldInfo field in target.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
 		{
 			if (field.IsDefined(typeof(PreFabOverrideAttribute), true) && (field.IsPublic || field.IsDefined(typeof(SerializeField), true)))
 				serializedObject.FindProperty(field.Name).prefabOverride = true;
